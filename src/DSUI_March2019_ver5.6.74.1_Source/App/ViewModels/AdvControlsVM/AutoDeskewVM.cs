@@ -1,0 +1,30 @@
+using Livet;
+using Livet.Commands;
+using Livet.Messaging;
+using Livet.Messaging.IO;
+using Livet.EventListeners;
+using Livet.Messaging.Windows;
+
+using TwDsUi.Models;
+
+using System.Windows;
+
+namespace TwDsUi.ViewModels.AdvControlsVM
+{
+	public class AutoDeskewVM : PageVM
+	{
+		public AdvancedSettingsModel model { get; set; }
+
+		public AutoDeskewVM(AdvancedSettingsModel model)
+		{
+			this.model = model;
+		}
+
+		public void Initialize()
+		{
+
+		}
+
+
+	}
+}

@@ -1,0 +1,29 @@
+using Livet;
+using Livet.Commands;
+using Livet.Messaging;
+using Livet.Messaging.IO;
+using Livet.EventListeners;
+using Livet.Messaging.Windows;
+
+using TwDsUi.Models;
+
+using System.Windows;
+
+namespace TwDsUi.ViewModels.AdvControlsVM
+{
+	public class CarriersheetVM : PageVM
+	{
+		public AdvancedSettingsModel model { get; set; }
+
+		public CarriersheetVM(AdvancedSettingsModel model)
+		{
+			this.model = model;
+		}
+
+		public void Initialize()
+		{
+
+		}
+
+	}
+}

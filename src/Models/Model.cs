@@ -1,0 +1,11 @@
+using Livet;
+
+namespace TwDsUi.Models
+{
+    public class Model : NotificationObject
+    {
+        public Model()
+        {
+        }
+    }
+}
