@@ -6,7 +6,7 @@ using TwDsUi.Views;
 using TwDsUi.Common;
 using TwDsUi.PribeNix;
 using TwDsUiSample;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 
 namespace TwDsUi.Models
 {

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using TwDsUiSample;
 using Livet;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 using System.Windows.Forms;
 using TwDsUi.Common;
 using System.Windows.Shell;

@@ -1,5 +1,5 @@
 using System;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 
 namespace ScanSizeCalc
 {

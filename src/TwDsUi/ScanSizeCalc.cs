@@ -1,6 +1,6 @@
 namespace ScanSizeCalc
 {
-    using TwDsUiSample.TwUiIfDefines;
+    using static TwDsUiSample.TwUiIfDefines;
 
     //--------------------------------------------------------------------
     // 解像度指定⇔ピクセルを計算するクラス

@@ -9,12 +9,12 @@ using System.Windows.Interop;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.IO;
-using TwDsUi.PribeNix.DocSizeTbl;
+using static TwDsUi.PribeNix.DocSizeTbl;
 using TwDsUi.ViewModels;
 using TwDsUiSample;
 using TwDsUi.PribeNix;
 using System.Globalization;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 
 namespace TwDsUi.Views
 {

@@ -5,8 +5,9 @@ using System.Windows.Controls;
 using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 using TwDsUiSample;
+using TwDsUi.Command;
 using TwDsUi;
 using System.Globalization;
 

@@ -10,6 +10,7 @@ namespace TwDsUi.ViewModels
     using TwDsUi.ViewModels;
     using TwDsUiSample;
     using static TwDsUiSample.TwUiIfDefines;
+    using TwDsUi.Command;
 
     using ScanSizeCalc;
 

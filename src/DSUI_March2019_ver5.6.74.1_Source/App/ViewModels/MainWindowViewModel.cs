@@ -6,7 +6,6 @@ using Livet.Messaging.IO;
 using Livet.EventListeners;
 using Livet.Messaging.Windows;
 
-using twaindotnet;
 using TwDsUi.Models;
 using TwDsUi.Views;
 

@@ -7,8 +7,7 @@ using Livet.Messaging.Windows;
 using System.Windows;
 
 using TwDsUiSample;
-using TwDsUiSample.Wrapper;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 using TwDsUi.Models;
 using TwDsUi.Command;
 

@@ -23,6 +23,7 @@ using TwDsUi.Views;
 using TwDsUi;
 
 using TwDsUiSample;
+using TwDsUi.Command;
 using System.IO.Ports;
 
 namespace TwDsUi.ViewModels

@@ -1,6 +1,7 @@
 using Livet;
 using TwDsUi.Models;
 using TwDsUiSample;
+using TwDsUi.Command;
 
 namespace TwDsUi.ViewModels.AdvControlsVM
 {

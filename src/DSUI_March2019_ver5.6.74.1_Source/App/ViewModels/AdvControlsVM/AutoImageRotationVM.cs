@@ -8,7 +8,7 @@ using System.Windows;
 
 using TwDsUi.Models;
 using System.Collections.ObjectModel;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 
 
 namespace TwDsUi.ViewModels.AdvControlsVM

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 
 using TwDsUi.Models;
 using TwDsUi.Command;
-using TwDsUiSample.TwUiIfDefines;
+using static TwDsUiSample.TwUiIfDefines;
 
 namespace TwDsUi.ViewModels.AdvControlsVM
 {
