@@ -72,6 +72,9 @@ namespace TwDsUi.Views
             InitializeComponent();
             DataContext = ViewModel;
             this.vm = this.DataContext as CustomDocSizeWndVM;
+            vm.Initialize();
+            rbtnMM.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.MM;
+            rbtnINCH.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.INCH;
             m_Height = vm.uHeight;
             m_Width = vm.uWidth;
         }
@@ -278,6 +281,16 @@ namespace TwDsUi.Views
         {
             int digits = (vm.eUnit == TWDSUI_UNITTYPE.MM) ? 1 : 2;
             txtHeight.Text = Math.Round(Math.Max(vm.txtblminHeight, Math.Min(vm.txtblmaxHeight, m_Height)), digits).ToString();
+        }
+
+        private void rbtnMM_Checked(object sender, RoutedEventArgs e)
+        {
+            vm.eUnit = TWDSUI_UNITTYPE.MM;
+        }
+
+        private void rbtnINCH_Checked(object sender, RoutedEventArgs e)
+        {
+            vm.eUnit = TWDSUI_UNITTYPE.INCH;
         }
 
         private void DocSizeComboBox_Loaded(object sender, RoutedEventArgs e)

@@ -176,6 +176,7 @@ namespace TwDsUi.Views
             UIEl.ReleaseMouseCapture();
             m_eFrameOperation = SPVWOPSTAT.SPVFRAME_NOP;
             System.Windows.Input.Mouse.OverrideCursor = System.Windows.Input.Cursors.Arrow;
+            vm.MouseLeftButtonUpCmd.Execute(null);
             vm.CanZoom();
         }
 
@@ -664,6 +665,16 @@ namespace TwDsUi.Views
         {
             m_CurrRECT = new Rect(vm.RectPosLeft, vm.RectPosTop, vm.RectangleWidth, vm.RectangleHeight);
 
+        }
+
+        private void DocSizeCombo_DropDownOpened(object sender, EventArgs e)
+        {
+            vm.DropDownOpenedCmd.Execute(null);
+        }
+
+        private void DocSizeCombo_DropDownClosed(object sender, EventArgs e)
+        {
+            vm.DropDownClodedCmd.Execute(null);
         }
 
         private void txtTitle_PreviewLostKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
