@@ -207,6 +207,40 @@ namespace TwDsUiSample
             public int dropCustomBlue;
             public uint dropCustomLevel;
             public bool dropCustomKeepDarkColor;
+            // advanced settings pages; lengths in 1/100 mm (App.IsMetric) or 1/1000 inch
+            public bool monoThresholdAuto;
+            public uint monoThresholdLevel;
+            public bool grayscaleAdjustment;
+            public bool colorTone;
+            public int colorToneShadow;
+            public int colorToneHighlight;
+            public int colorToneGamma;          // 1/100
+            public int autoColorMonoColorLevel;
+            public int autoColorMonoGrayLevel;
+            public bool thickText;
+            public uint thickTextLevel;
+            public bool edgeEmphasis;
+            public uint edgeEmphasisLevel;
+            public bool blurredCharacter;
+            public bool dustRemoval;
+            public uint dustRemovalLevel;
+            public bool lineRemove;
+            public int lineRemoveLength;
+            public int lineRemoveDash;
+            public bool punchHoleRemove;
+            public int edgeCutTop;
+            public int edgeCutBottom;
+            public int edgeCutLeft;
+            public int edgeCutRight;
+            public bool edgeFill;
+            public int edgeFillTop;
+            public int edgeFillBottom;
+            public int edgeFillLeft;
+            public int edgeFillRight;
+            public int blankRemovalLevel;
+            public bool continuousScan;
+            public bool quietMode;
+            public int xferCount;
         }
 
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]

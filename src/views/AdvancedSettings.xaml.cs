@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
 using TwDsUi.ViewModels;
+using TwDsUi.ViewModels.AdvControlsVM;
 
 namespace TwDsUi.Views
 {
@@ -40,6 +41,25 @@ namespace TwDsUi.Views
         private void treeView_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
             vm.SelectedItemChangedCMD.Execute(e.NewValue);
+        }
+
+        private void ColorDrop_Loaded(object sender, RoutedEventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            combo.DropDownOpened -= ColorDrop_DropDownOpened;
+            combo.DropDownOpened += ColorDrop_DropDownOpened;
+            combo.DropDownClosed -= ColorDrop_DropDownClosed;
+            combo.DropDownClosed += ColorDrop_DropDownClosed;
+        }
+
+        private void ColorDrop_DropDownOpened(object sender, EventArgs e)
+        {
+            ((ColorDropVM)((FrameworkElement)sender).DataContext).DropDownOpenedCmd.Execute(null);
+        }
+
+        private void ColorDrop_DropDownClosed(object sender, EventArgs e)
+        {
+            ((ColorDropVM)((FrameworkElement)sender).DataContext).DropDownClodedCmd.Execute(null);
         }
 
         private void btnOK_Click(object sender, RoutedEventArgs e)

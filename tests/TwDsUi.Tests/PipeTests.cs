@@ -8,14 +8,14 @@ namespace TwDsUi.Tests
     public class PipeTests
     {
         [Fact]
-        public void MessageBoxClosedWrittenByTheUiReadsBackAtTheDs()
+        public async Task MessageBoxClosedWrittenByTheUiReadsBackAtTheDs()
         {
             string name = "TwDsUiTest" + Guid.NewGuid().ToString("N");
             using var server = new NamedPipeServerStream(name, PipeDirection.In);
             var client = new PipeClient(name, PipeDirection.Out);
             var waiting = server.WaitForConnectionAsync();
             client.Connect(5000);
-            waiting.Wait(5000);
+            await waiting;
 
             var marshal = new TwUiMarshal();
             var sent = new MESSAGEBOXCLOSED_PARAM { commandId = TwDsUiPipeCommandDef.CMD_MESSAGEBOXCLOSED, btnId = TwDsUiPipeCommandDef.BTN_YES };
@@ -26,7 +26,7 @@ namespace TwDsUi.Tests
             int total = 0;
             while (total < received.Length)
             {
-                total += server.Read(received, total, received.Length - total);
+                total += await server.ReadAsync(received, total, received.Length - total);
             }
             Assert.Equal(sent, (MESSAGEBOXCLOSED_PARAM)marshal.ByteArrayToStruct(received, typeof(MESSAGEBOXCLOSED_PARAM)));
         }
