@@ -55,7 +55,7 @@ namespace TwDsUi
                 Application.Current.Dispatcher.Invoke(new Action(() => Execute(commandId, param)));
             }
             // the DS has gone
-            Application.Current.Dispatcher.Invoke(new Action(() => Application.Current.Shutdown()));
+            Application.Current.Dispatcher.Invoke(new Action(Close));
         }
 
         private static Type ParamType(int commandId)
@@ -99,9 +99,16 @@ namespace TwDsUi
                     ((MainWindow)m_mainWnd).SelectedVM.View(((PREVIEWIMAGE_PARAM)param).fileName);
                     break;
                 case TwDsUiPipeCommandDef.CMD_CLOSE:
-                    Application.Current.Shutdown();
+                    Close();
                     break;
             }
+        }
+
+        /// <summary>Ends the program at the DS's word; the main window need not tell the DS.</summary>
+        private static void Close()
+        {
+            m_mainWnd = null;
+            Application.Current.Shutdown();
         }
 
         private static void ShowMsg(Msg msg)

@@ -16,14 +16,19 @@ namespace TwDsUi.Command
 
         /// <summary>
         /// Returns the text of key for CultureInfo.CurrentUICulture: the table of the full culture name,
-        /// then that of its language, then the neutral table.
+        /// then those of its parents (the language: "fr-CA", "fr"; "nb-NO", "nb", "no"), then the neutral table.
         /// </summary>
         public static string Load(string key)
         {
-            CultureInfo culture = CultureInfo.CurrentUICulture;
-            return Lookup(culture.Name, key)
-                ?? Lookup(culture.TwoLetterISOLanguageName, key)
-                ?? Lookup("", key);
+            for (CultureInfo culture = CultureInfo.CurrentUICulture; culture.Name != ""; culture = culture.Parent)
+            {
+                string text = Lookup(culture.Name, key);
+                if (text != null)
+                {
+                    return text;
+                }
+            }
+            return Lookup("", key);
         }
 
         // null when the culture has no class, its table is not shipped, or the table lacks the key.

@@ -119,7 +119,10 @@ namespace TwDsUi.Views
         protected override void OnClosing(CancelEventArgs e)
         {
             base.OnClosing(e);
-            RecvPipeData.Send(new COMMAND_PARAM { commandId = TwDsUiPipeCommandDef.CMD_DIALOGCLOSED }, typeof(COMMAND_PARAM));
+            if (RecvPipeData.m_mainWnd == this)
+            {
+                RecvPipeData.Send(new COMMAND_PARAM { commandId = TwDsUiPipeCommandDef.CMD_DIALOGCLOSED }, typeof(COMMAND_PARAM));
+            }
         }
 
         protected override void OnClosed(EventArgs e)
