@@ -190,7 +190,7 @@ namespace DsStandIn
                 monoThreshold = new CAP_MONOTHRESHOLD { autoThresholdCap = true, manuanThresholdCap = true, manualLevelMin = 1, manualLevelMax = 255 },
                 smoothing = new CAP_SMOOTHING { bleedThroughCap = true, levelMin = 1, levelMax = 5 },
             };
-            new uint[] { 100, 150, 200, 240, 300, 400, 600 }.CopyTo(cap.resolutionList, 0);
+            new uint[] { 100, 150, 200, 300, 400, 600 }.CopyTo(cap.resolutionList, 0);
             var colorTypes = new[] { TWDSUI_COLORTYPE.AUTOCOLOR, TWDSUI_COLORTYPE.BLACKWHITE, TWDSUI_COLORTYPE.TRUEGRAY, TWDSUI_COLORTYPE.COLOR24BIT };
             colorTypes.CopyTo(cap.colorTypeList, 0);
             cap.colorTypeNum = colorTypes.Length;
