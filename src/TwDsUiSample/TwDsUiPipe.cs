@@ -19,7 +19,7 @@ namespace TwDsUiSample
         public const int CMD_MESSAGEBOXCLOSED = 6;  // MESSAGEBOXCLOSED_PARAM
         public const int CMD_SCAN = 7;              // SCAN_PARAM
         public const int CMD_PRESCAN = 8;           // SCAN_PARAM
-        public const int CMD_DIALOGCLOSED = 9;      // COMMAND_PARAM
+        public const int CMD_DIALOGCLOSED = 9;      // SCAN_PARAM: the user closed the window; the user presets and custom papers to keep
 
         // buttons of the message box
         public const int BTN_OK = 1;

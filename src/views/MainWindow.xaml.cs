@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using TwDsUi.Command;
 using TwDsUi.Models;
 using TwDsUi.ViewModels;
 using TwDsUiSample;
@@ -121,8 +124,47 @@ namespace TwDsUi.Views
             base.OnClosing(e);
             if (RecvPipeData.m_mainWnd == this)
             {
-                RecvPipeData.Send(new COMMAND_PARAM { commandId = TwDsUiPipeCommandDef.CMD_DIALOGCLOSED }, typeof(COMMAND_PARAM));
+                if (!AskToSaveChanges())
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                SendScan(TwDsUiPipeCommandDef.CMD_DIALOGCLOSED);
             }
+        }
+
+        /// <summary>Asks for each changed tab whether to save it; false when the user cancels the closing.</summary>
+        private bool AskToSaveChanges()
+        {
+            foreach (TabItem tab in new List<TabItem>(tabControl.Items.Cast<TabItem>()))
+            {
+                MainUserControlCommonVM vm = ((MainUserControl)tab.Content).vm;
+                if (!vm.CanSave)
+                {
+                    continue;
+                }
+                tabControl.SelectedItem = tab;
+                PresetMsgBox msgBox = new PresetMsgBox(new PresetMsgBoxVM(vm.IsBasic ? PresetMsgBoxVM.eMsgBoxStyle.PresetYesNoCancel : PresetMsgBoxVM.eMsgBoxStyle.OVRYesNoCancel));
+                msgBox.Owner = this;
+                msgBox.ShowDialog();
+                switch (msgBox.Reslt)
+                {
+                    case PresetMsgBox.eBtnResult.SavePreset:
+                        if (!_CanAddSettings)
+                        {
+                            MessageBox.Show(ResourceLoader.Load("IDP_MB_ERR_MAXPROFILES"), App.driverName);
+                            return false;
+                        }
+                        ((MainWindowViewModel)DataContext).Add();
+                        break;
+                    case PresetMsgBox.eBtnResult.OverWrite:
+                        vm.model.save();
+                        break;
+                    case PresetMsgBox.eBtnResult.Cancel:
+                        return false;
+                }
+            }
+            return true;
         }
 
         protected override void OnClosed(EventArgs e)

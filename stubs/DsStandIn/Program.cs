@@ -53,7 +53,16 @@ namespace DsStandIn
                     int commandId = BitConverter.ToInt32(head, 0);
                     if (commandId == CMD_DIALOGCLOSED)
                     {
+                        var closed = (SCAN_PARAM)Receive(pipeUiToDs, head, typeof(SCAN_PARAM));
                         Console.WriteLine("dialog closed");
+                        for (int i = 0; i < closed.userParamAry.num; i++)
+                        {
+                            Console.WriteLine($"  user preset \"{closed.userParamAry.param[i].name}\"");
+                        }
+                        for (int i = 0; i < closed.customPaperAry.num; i++)
+                        {
+                            Console.WriteLine($"  custom paper \"{closed.customPaperAry.paperType[i].name}\"");
+                        }
                         return;
                     }
                     if (commandId == CMD_MESSAGEBOXCLOSED)
@@ -209,6 +218,7 @@ namespace DsStandIn
             dlg.presetDefaultParamAry.param[1] = Preset("Web", 150, TWDSUI_COLORTYPE.AUTOCOLOR, TWDSUI_DUPLEXTYPE.DUPLEX_LONG, TWDSUI_PAPERTYPE.A4);
             dlg.presetDefaultParamAry.param[2] = Preset("Text", 300, TWDSUI_COLORTYPE.BLACKWHITE, TWDSUI_DUPLEXTYPE.DUPLEX_LONG, TWDSUI_PAPERTYPE.A4);
             dlg.userParamAry.param[0] = Preset("My letters", 200, TWDSUI_COLORTYPE.TRUEGRAY, TWDSUI_DUPLEXTYPE.SIMPLEX, TWDSUI_PAPERTYPE.LETTER);
+            dlg.userParamAry.param[0].enhanced.deskew = false; // a tab on which a scan area can be drawn
             return dlg;
         }
 

@@ -412,6 +412,7 @@ namespace TwDsUi.ViewModels
             set
             {
                 model.param.resolution = MainWindow.s_DlgParam.deviceCap.resolutionList[value];
+                DetermineRectPos();
 
                 this.RaisePropertyChanged("ResolutionSelectedIndex");
 
