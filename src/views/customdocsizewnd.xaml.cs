@@ -73,8 +73,14 @@ namespace TwDsUi.Views
             DataContext = ViewModel;
             this.vm = this.DataContext as CustomDocSizeWndVM;
             vm.Initialize();
-            rbtnMM.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.MM;
-            rbtnINCH.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.INCH;
+            ShowUnit();
+            vm.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == "eUnit")
+                {
+                    ShowUnit();
+                }
+            };
             m_Height = vm.uHeight;
             m_Width = vm.uWidth;
         }
@@ -281,6 +287,13 @@ namespace TwDsUi.Views
         {
             int digits = (vm.eUnit == TWDSUI_UNITTYPE.MM) ? 1 : 2;
             txtHeight.Text = Math.Round(Math.Max(vm.txtblminHeight, Math.Min(vm.txtblmaxHeight, m_Height)), digits).ToString();
+        }
+
+        // the radio buttons follow the unit the values are shown in
+        private void ShowUnit()
+        {
+            rbtnMM.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.MM;
+            rbtnINCH.IsChecked = vm.eUnit == TWDSUI_UNITTYPE.INCH;
         }
 
         private void rbtnMM_Checked(object sender, RoutedEventArgs e)
