@@ -22,7 +22,7 @@ namespace TwDsUi.Tests
             }
         }
 
-        // Every key literal ("KEY" or @"KEY") passed to ResourceLoader.Load in src.
+        // Every key literal ("KEY" or @"KEY") passed to ResourceLoader.Load in src, and every {c:ResourceText KEY} of its XAML.
         static string[] KeysUsedInSrc()
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
@@ -30,9 +30,10 @@ namespace TwDsUi.Tests
             {
                 dir = dir.Parent;
             }
-            var call = new Regex(@"ResourceLoader\.Load\(@?""([^""]+)""\)");
-            return Directory.EnumerateFiles(Path.Combine(dir.FullName, "src"), "*.cs", SearchOption.AllDirectories)
-                .SelectMany(file => call.Matches(File.ReadAllText(file)).Select(m => m.Groups[1].Value))
+            var call = new Regex(@"ResourceLoader\.Load\(@?""([^""]+)""\)|\{c:ResourceText (\w+)\}");
+            return Directory.EnumerateFiles(Path.Combine(dir.FullName, "src"), "*.*", SearchOption.AllDirectories)
+                .Where(file => file.EndsWith(".cs") || file.EndsWith(".xaml"))
+                .SelectMany(file => call.Matches(File.ReadAllText(file)).Select(m => m.Groups[1].Value + m.Groups[2].Value))
                 .Distinct()
                 .ToArray();
         }
