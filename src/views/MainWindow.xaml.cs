@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
@@ -136,7 +135,7 @@ namespace TwDsUi.Views
         /// <summary>Asks for each changed tab whether to save it; false when the user cancels the closing.</summary>
         private bool AskToSaveChanges()
         {
-            foreach (TabItem tab in new List<TabItem>(tabControl.Items.Cast<TabItem>()))
+            foreach (TabItem tab in tabControl.Items.Cast<TabItem>().ToList())
             {
                 MainUserControlCommonVM vm = ((MainUserControl)tab.Content).vm;
                 if (!vm.CanSave)
