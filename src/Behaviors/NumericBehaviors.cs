@@ -12,7 +12,7 @@ namespace TwDsUi.Behavior
 
         private const int MAXIMUM = 50;
 
-        static int m_textVal;
+        private static readonly DependencyProperty TextValProperty = DependencyProperty.RegisterAttached("TextVal", typeof(int), typeof(NumericBehaviors), new PropertyMetadata(0));
 
         // MinimumのGetter
         [AttachedPropertyBrowsableForType(typeof(TextBox))] // Propertyの表示先指定
@@ -177,7 +177,7 @@ namespace TwDsUi.Behavior
             {
                 TextBox tbx = sender as TextBox;
                 tbx.Text = Math.Max(MINIMUM, Math.Min(MAXIMUM, int.Parse(tbx.Text))).ToString();
-                m_textVal = int.Parse(tbx.Text);
+                tbx.SetValue(TextValProperty, int.Parse(tbx.Text));
                 tbx.Select(tbx.Text.Length, 0);
             }
             catch
@@ -187,14 +187,14 @@ namespace TwDsUi.Behavior
         private static void _LostFocus(object sender, RoutedEventArgs e)
         {
             var textbox = sender as TextBox;
-            textbox.Text = m_textVal.ToString();
+            textbox.Text = ((int)textbox.GetValue(TextValProperty)).ToString();
         }
         private static void _KeyDown(object sender, KeyEventArgs e)
         {
             TextBox tbx = sender as TextBox;
             if (e.Key == Key.Enter)
             {
-                tbx.Text = m_textVal.ToString();
+                tbx.Text = ((int)tbx.GetValue(TextValProperty)).ToString();
             }
         }
     }
