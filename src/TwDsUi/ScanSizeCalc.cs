@@ -153,12 +153,12 @@ namespace ScanSizeCalc
 
             if( retScanArea.offsetX + retScanArea.width > workScanArea.offsetX + workScanArea.width )
             {
-                retScanArea.width = workScanArea.width - retScanArea.offsetX ;
+                retScanArea.width = workScanArea.offsetX + workScanArea.width - retScanArea.offsetX ;
             }
 
             if( retScanArea.offsetY + retScanArea.height > workScanArea.offsetY + workScanArea.height )
             {
-                retScanArea.height = workScanArea.height - retScanArea.offsetY ;
+                retScanArea.height = workScanArea.offsetY + workScanArea.height - retScanArea.offsetY ;
             }
 
             return retScanArea ;

@@ -34,7 +34,12 @@ namespace TwDsUi.Tests
 
             var select = new TWDSUI_SCANAREA { offsetX = 100, offsetY = 200, width = 3000, height = 1000, unit = TWDSUI_UNITTYPE.PIXEL };
             var selected = CScanSize.CalcSelectedScanArea(A4, select, Margin, DeviceMax, TWDSUI_UNITTYPE.PIXEL, 300);
-            Assert.Equal((100u, 200u, 2250u, 1000u), (selected.offsetX, selected.offsetY, selected.width, selected.height));
+            Assert.Equal((100u, 200u, 2262u, 1000u), (selected.offsetX, selected.offsetY, selected.width, selected.height));
+
+            // starts right of the area's width but left of its right edge: no unsigned wrap-around
+            select.offsetX = 2355;
+            selected = CScanSize.CalcSelectedScanArea(A4, select, Margin, DeviceMax, TWDSUI_UNITTYPE.PIXEL, 300);
+            Assert.Equal((2355u, 7u), (selected.offsetX, selected.width));
         }
 
         [Fact]
