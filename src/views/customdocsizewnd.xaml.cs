@@ -163,6 +163,10 @@ namespace TwDsUi.Views
         private void btnDel_Click(object sender, RoutedEventArgs e)
         {
             String rn = DocSizeComboBox.Text;
+            if (String.IsNullOrEmpty(rn))
+            {
+                return;
+            }
             String keyname = RegFOLDER + "\\" + rn;
             Registry.CurrentUser.DeleteSubKeyTree(keyname);
             DocSizeComboBox.Items.Remove(DocSizeComboBox.Text);
