@@ -88,10 +88,10 @@ namespace TwDsUi.Views
         private SSUC_RECTSIZE LoadCustomDocSizeData(string keyName)
         {
             SSUC_RECTSIZE arearect = new SSUC_RECTSIZE();
-            string hogehoge = System.IO.Path.Combine(RegFOLDER, keyName);
-            arearect.lWidth = GetRegDataDWORD(hogehoge, INIKEY_CDS_WIDTH);
-            arearect.lHeight = GetRegDataDWORD(hogehoge, INIKEY_CDS_HEIGHT);
-            int eUnit = GetRegDataDWORD(hogehoge, INIKEY_CDS_UNIT);
+            string keyPath = System.IO.Path.Combine(RegFOLDER, keyName);
+            arearect.lWidth = GetRegDataDWORD(keyPath, INIKEY_CDS_WIDTH);
+            arearect.lHeight = GetRegDataDWORD(keyPath, INIKEY_CDS_HEIGHT);
+            int eUnit = GetRegDataDWORD(keyPath, INIKEY_CDS_UNIT);
             if (eUnit == 0)
             {
                 arearect.eUnit = SSUC_SIZEUNIT.UNIT_MM;
