@@ -41,7 +41,7 @@ namespace TwDsUi.ViewModels.AdvControlsVM
 						return i;
 					}
 				}
-				return (int)0;
+				return 0;
 			}
 			set
 			{
@@ -86,87 +86,87 @@ namespace TwDsUi.ViewModels.AdvControlsVM
 			{
 				case DOCUMENTLANGUAGE.CHN:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_CHN");		//chinese
-					langId = (int)0x804;
+					langId = 0x804;
 					break;
 				case DOCUMENTLANGUAGE.CHT:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_CHT");	//Chinese Taiwan
-					langId = (int)0x404;
+					langId = 0x404;
 					break;
 				case DOCUMENTLANGUAGE.CZE:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_CZE");		//CZE
-					langId = (int)0x5;
+					langId = 0x5;
 					break;
 				case DOCUMENTLANGUAGE.DAN:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_DAN");	//Danish
-					langId = (int)0x6;
+					langId = 0x6;
 					break;
 				case DOCUMENTLANGUAGE.DUT:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_DUT");	//Dutch
-					langId = (int)0x13;
+					langId = 0x13;
 					break;
 				case DOCUMENTLANGUAGE.ENG:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_ENG");	//English
-					langId = (int)0x809;
+					langId = 0x809;
 					break;
 				case DOCUMENTLANGUAGE.FIN:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_FIN");	//Finnish
-					langId = (int)0xb;
+					langId = 0xb;
 					break;
 				case DOCUMENTLANGUAGE.FRE:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_FRE");	//French
-					langId = (int)0x40c;
+					langId = 0x40c;
 					break;
 				case DOCUMENTLANGUAGE.GER:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_GER");	//German
-					langId = (int)0x7;
+					langId = 0x7;
 					break;
 				case DOCUMENTLANGUAGE.HUN:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_HUN");	//Hungarian
-					langId = (int)0xe;
+					langId = 0xe;
 					break;
 				case DOCUMENTLANGUAGE.ITA:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_ITA");	//Italian
-					langId = (int)0x10;
+					langId = 0x10;
 					break;
 				case DOCUMENTLANGUAGE.JPN:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_JPN");	//Japanese
-					langId = (int)0x11;
+					langId = 0x11;
 					break;
 				case DOCUMENTLANGUAGE.KOR:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_KOR");	//Korean
-					langId = (int)0x12;
+					langId = 0x12;
 					break;
 				case DOCUMENTLANGUAGE.NOR:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_NOR");	//Norwegian
-					langId = (int)0x14;
+					langId = 0x14;
 					break;
 				case DOCUMENTLANGUAGE.POL:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_POL");	//Polish
-					langId = (int)0x15;
+					langId = 0x15;
 					break;
 				case DOCUMENTLANGUAGE.POR:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_POR");	//Portuguese
-					langId = (int)0x816;
+					langId = 0x816;
 					break;
 				case DOCUMENTLANGUAGE.RUS:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_RUS");	//Russian
-					langId = (int)0x19;
+					langId = 0x19;
 					break;
 				case DOCUMENTLANGUAGE.SPA:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_SPA");	//Spanish
-					langId = (int)0xa;
+					langId = 0xa;
 					break;
 				case DOCUMENTLANGUAGE.SVK:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_SVK");	//Slovak
-					langId = (int)0x1b;
+					langId = 0x1b;
 					break;
 				case DOCUMENTLANGUAGE.SWE:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_SWE");	//Swedish
-					langId = (int)0x1d;
+					langId = 0x1d;
 					break;
 				case DOCUMENTLANGUAGE.TRK:
 					name = TwDsUi.Command.ResourceLoader.Load("MENU_ROTATE_TRK");	//Turkish
-					langId = (int)0x1f;
+					langId = 0x1f;
 					break;
 
 			}

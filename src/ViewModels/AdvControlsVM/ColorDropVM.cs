@@ -235,7 +235,7 @@ namespace TwDsUi.ViewModels.AdvControlsVM
 				ColorDropVM.NativeMethods.SetColorDropParams(hHandle, param);
 
 
-				if ((int)ColorDropVM.NativeMethods.ShowColorDropDialog(hHandle, handol, App.driverName, (UInt32)Convert.ToUInt32(App.langId)) == 1)
+				if ((int)ColorDropVM.NativeMethods.ShowColorDropDialog(hHandle, handol, App.driverName, Convert.ToUInt32(App.langId)) == 1)
 				{
 					ColorDropVM.NativeMethods.GetColorDropParams(hHandle, ref param);
 

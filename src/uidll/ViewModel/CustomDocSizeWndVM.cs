@@ -71,7 +71,7 @@ namespace TwDsUi.ViewModels
                 {
                     CurrentPaperSize = DocSizeCmbItems[value].PaperSize;
                     this.txtCombo = DocSizeCmbItems[value].Name;
-                    this.eUnit = (TWDSUI_UNITTYPE)CurrentPaperSize.unit;
+                    this.eUnit = CurrentPaperSize.unit;
                     this.SaveEnable = true;
                     this.DeletEnable = true;
                     DisplayDocSize();

@@ -2161,8 +2161,8 @@ namespace TwDsUi.ViewModels
             }
             else
             {
-                double calcPixWidth = (_RectangleWidth * scale) / (double)Inch * model.param.resolution;
-                double calcPixHeight = (_RectangleHeight * scale) / (double)Inch * model.param.resolution;
+                double calcPixWidth = (_RectangleWidth * scale) / Inch * model.param.resolution;
+                double calcPixHeight = (_RectangleHeight * scale) / Inch * model.param.resolution;
 
                 switch (model.param.enhanced.rotateImageAngle)
                 {
