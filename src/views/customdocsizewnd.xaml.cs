@@ -92,11 +92,11 @@ namespace TwDsUi.Views
             arearect.lWidth = GetRegDataDWORD(keyPath, INIKEY_CDS_WIDTH);
             arearect.lHeight = GetRegDataDWORD(keyPath, INIKEY_CDS_HEIGHT);
             int eUnit = GetRegDataDWORD(keyPath, INIKEY_CDS_UNIT);
-            if (eUnit == 0)
+            if (eUnit == (int)SSUC_SIZEUNIT.UNIT_MM)
             {
                 arearect.eUnit = SSUC_SIZEUNIT.UNIT_MM;
             }
-            else if (eUnit == 1)
+            else if (eUnit == (int)SSUC_SIZEUNIT.UNIT_INCH)
             {
                 arearect.eUnit = SSUC_SIZEUNIT.UNIT_INCH;
             }

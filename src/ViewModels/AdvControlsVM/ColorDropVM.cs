@@ -105,26 +105,26 @@ namespace TwDsUi.ViewModels.AdvControlsVM
 			{
 				if (model.DropChromaticColor == true)
 				{
-					return (int)0;
+					return (int)DROPOUTCOLOR.CHROMATUCCOLOR;
 				}
 				if (model.DropRed == true)
 				{
-					return (int)1;
+					return (int)DROPOUTCOLOR.DROPRED;
 				}
 				if (model.DropGreen == true)
 				{
-					return (int)2;
+					return (int)DROPOUTCOLOR.DROPGREEN;
 				}
 				if (model.DropBlue == true)
 				{
-					return (int)3;
+					return (int)DROPOUTCOLOR.DROPBLUE;
 				}
 				if (model.DropCustom == true)
 				{
-					return (int)4;
+					return (int)DROPOUTCOLOR.CUSTOMDROP;
 				}
 
-				return (int)0;
+				return (int)DROPOUTCOLOR.CHROMATUCCOLOR;
 			}
 			set
 			{
@@ -192,19 +192,19 @@ namespace TwDsUi.ViewModels.AdvControlsVM
 
 			switch (index)
 			{
-				case (int)0:
+				case (int)DROPOUTCOLOR.CHROMATUCCOLOR:
 					model.DropChromaticColor = true;
 					break;
-				case (int)1:
+				case (int)DROPOUTCOLOR.DROPRED:
 					model.DropRed = true;
 					break;
-				case (int)2:
+				case (int)DROPOUTCOLOR.DROPGREEN:
 					model.DropGreen = true;
 					break;
-				case (int)3:
+				case (int)DROPOUTCOLOR.DROPBLUE:
 					model.DropBlue = true;
 					break;
-				case (int)4:
+				case (int)DROPOUTCOLOR.CUSTOMDROP:
 					model.DropCustom = true;
 					break;
 				default:

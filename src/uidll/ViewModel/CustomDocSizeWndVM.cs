@@ -277,7 +277,7 @@ namespace TwDsUi.ViewModels
             }
             if (Saveflg == false)
             {
-                if (DocSizeCmbItems.Count >= 100)
+                if (DocSizeCmbItems.Count >= TWDSUI_MAX_CUSTOMPAPER)
                 {
                     System.Windows.MessageBox.Show(ResourceLoader.Load("IDP_MB_ERR_MAXCUSTOMSIZE") + Environment.NewLine
                                                     + "[TW5-00b]", App.driverName, System.Windows.MessageBoxButton.YesNo);

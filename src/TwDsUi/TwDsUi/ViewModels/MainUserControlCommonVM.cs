@@ -1646,7 +1646,7 @@ namespace TwDsUi.ViewModels
         private void CalcPictureCanvas(TwUiIfDefines.TWDSUI_PAPERSIZE DocSize)
         {
             #region エリア枠を回転させる
-            if (model.param.enhanced.rotateImageAngle == 1 || model.param.enhanced.rotateImageAngle == 3)
+            if (model.param.enhanced.rotateImageAngle == (int)TwUiIfDefines.ORIENTATION.ROT_90 || model.param.enhanced.rotateImageAngle == (int)TwUiIfDefines.ORIENTATION.ROT_270)
             {
                 TwUiIfDefines.TWDSUI_PAPERSIZE Temp = new TwUiIfDefines.TWDSUI_PAPERSIZE();
                 Temp = DocSize;
@@ -1656,8 +1656,8 @@ namespace TwDsUi.ViewModels
             #endregion
             if ((DocSize.size.x == 0 && DocSize.size.y == 0) || (DocSize.size.y == 0))
             {
-                DocSize = IsMetric ? TwDefines.tblPaperList[1] :
-                            TwDefines.tblPaperList[2];  //原紙の大きさが無しは、デフォルトのサイズを採用
+                DocSize = IsMetric ? TwDefines.tblPaperList[(int)TwUiIfDefines.TWDSUI_PAPERTYPE.A3] :
+                            TwDefines.tblPaperList[(int)TwUiIfDefines.TWDSUI_PAPERTYPE.LEDGER];  //原紙の大きさが無しは、デフォルトのサイズを採用
             }
 
             double cal_height = 0;
@@ -1668,8 +1668,8 @@ namespace TwDsUi.ViewModels
             {
                 cal_height = (double)DocSize.size.y / 100;
                 double cal_width_mm = (double)DocSize.size.x / 100;
-                cal_HeightResult = cal_height * 3.7795275590551185;
-                cal_width = cal_width_mm * 3.7795275590551185;
+                cal_HeightResult = cal_height * Mm;
+                cal_width = cal_width_mm * Mm;
             }
             else if (DocSize.unit == TwUiIfDefines.TWDSUI_UNITTYPE.INCH)
             {
@@ -1716,16 +1716,16 @@ namespace TwDsUi.ViewModels
         }
         private void CalcPictureCanvasBitMap(BitmapImage bitmap)
         {
-            double PIXELHeight = bitmap.Height / 96.0;
+            double PIXELHeight = bitmap.Height / Inch;
             double DPIX = bitmap.DpiX;
-            double PIXELWidth = bitmap.Width / 96.0;
+            double PIXELWidth = bitmap.Width / Inch;
             double DPIY = bitmap.DpiY;
             double Height = (bitmap.PixelHeight / 100.0) * 25.4;
             double width = (bitmap.PixelWidth / 100.0) * 25.4;
 
 
-            double cal_HeightResult = Height * 3.7795275590551185;
-            double cal_width = width * 3.7795275590551185;
+            double cal_HeightResult = Height * Mm;
+            double cal_width = width * Mm;
             if (cal_width / PreViewCanvasWidth > cal_HeightResult / PreViewCanvasHeight)
             {
                 scale = cal_width / PreViewCanvasWidth;
@@ -2167,7 +2167,7 @@ namespace TwDsUi.ViewModels
                 switch (model.param.enhanced.rotateImageAngle)
                 {
                     default:
-                    case 0:
+                    case (int)TwUiIfDefines.ORIENTATION.ROT_0:
                         {
                             model.param.scanAreaInfo.selectArea.offsetX = (uint)Math.Round((RectPosLeft - previewImageOffsetX) / previewImageScale * scale / Inch * model.param.resolution);
                             model.param.scanAreaInfo.selectArea.offsetY = (uint)Math.Round((RectPosTop - previewImageOffsetY) / previewImageScale * scale / Inch * model.param.resolution);
@@ -2175,7 +2175,7 @@ namespace TwDsUi.ViewModels
                             model.param.scanAreaInfo.selectArea.width   = (uint)Math.Round(calcPixWidth / previewImageScale);
                         }
                         break;
-                    case 1:
+                    case (int)TwUiIfDefines.ORIENTATION.ROT_90:
                         {
                             model.param.scanAreaInfo.selectArea.offsetX = (uint)Math.Round((RectPosTop - previewImageOffsetY) / previewImageScale * scale / Inch * model.param.resolution);
                             model.param.scanAreaInfo.selectArea.offsetY = (uint)Math.Round((PictureCanvasWidth - (RectangleWidth + RectPosLeft - previewImageOffsetX) / previewImageScale) * scale / Inch * model.param.resolution);
@@ -2183,7 +2183,7 @@ namespace TwDsUi.ViewModels
                             model.param.scanAreaInfo.selectArea.width   = (uint)Math.Round(calcPixHeight / previewImageScale);
                         }
                         break;
-                    case 2:
+                    case (int)TwUiIfDefines.ORIENTATION.ROT_180:
                         {
                             model.param.scanAreaInfo.selectArea.offsetX = (uint)Math.Round((PictureCanvasWidth - (RectangleWidth + RectPosLeft - previewImageOffsetX) / previewImageScale) * scale / Inch * model.param.resolution);
                             model.param.scanAreaInfo.selectArea.offsetY = (uint)Math.Round((PictureCanvasHeight - (RectangleHeight + RectPosTop - previewImageOffsetY) / previewImageScale) * scale / Inch * model.param.resolution);
@@ -2191,7 +2191,7 @@ namespace TwDsUi.ViewModels
                             model.param.scanAreaInfo.selectArea.width   = (uint)Math.Round(calcPixWidth / previewImageScale);
                         }
                         break;
-                    case 3:
+                    case (int)TwUiIfDefines.ORIENTATION.ROT_270:
                         {
                             model.param.scanAreaInfo.selectArea.offsetX = (uint)Math.Round((PictureCanvasHeight - (RectangleHeight + RectPosTop - previewImageOffsetY) / previewImageScale) * scale / Inch * model.param.resolution);
                             model.param.scanAreaInfo.selectArea.offsetY = (uint)Math.Round((_RectPosLeft - previewImageOffsetX) / previewImageScale * scale / Inch * model.param.resolution);
@@ -2214,8 +2214,8 @@ namespace TwDsUi.ViewModels
         }
         private bool IsLandscapeWhenA4orLetter(BitmapImage image)
         {
-            if (model.param.enhanced.rotateImageAngle == 0 ||
-                model.param.enhanced.rotateImageAngle == 2)
+            if (model.param.enhanced.rotateImageAngle == (int)TwUiIfDefines.ORIENTATION.ROT_0 ||
+                model.param.enhanced.rotateImageAngle == (int)TwUiIfDefines.ORIENTATION.ROT_180)
             {
                 // 0, 180度
                 return image.Width > image.Height;
@@ -2237,25 +2237,25 @@ namespace TwDsUi.ViewModels
             switch (model.param.enhanced.rotateImageAngle)
             {
                 default:
-                case 0:
+                case (int)TwUiIfDefines.ORIENTATION.ROT_0:
                     RectPosTop = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetY / scale, model.Save_param.resolution);
                     RectPosLeft = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetX / scale, model.Save_param.resolution);
                     RectangleHeight = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.height / scale, model.Save_param.resolution);
                     RectangleWidth = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution);
                     break;
-                case 1:
+                case (int)TwUiIfDefines.ORIENTATION.ROT_90:
                     RectPosTop = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetX / scale, model.Save_param.resolution);
                     RectPosLeft = PictureCanvasWidth - (ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.height / scale, model.Save_param.resolution) + ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetY / scale, model.Save_param.resolution));
                     RectangleHeight = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution);
                     RectangleWidth = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.height / scale, model.Save_param.resolution);
                     break;
-                case 2:
+                case (int)TwUiIfDefines.ORIENTATION.ROT_180:
                     RectPosTop = PictureCanvasHeight - (ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.height / scale, model.Save_param.resolution) + ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetY / scale, model.Save_param.resolution));
                     RectPosLeft = PictureCanvasWidth - (ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution) + ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetX / scale, model.Save_param.resolution));
                     RectangleHeight = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.height / scale, model.Save_param.resolution);
                     RectangleWidth = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution);
                     break;
-                case 3:
+                case (int)TwUiIfDefines.ORIENTATION.ROT_270:
                     RectPosTop = PictureCanvasHeight - (ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution) + ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetX / scale, model.Save_param.resolution));
                     RectPosLeft = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.offsetY / scale, model.Save_param.resolution);
                     RectangleHeight = ScanSizeCalc.CConvertUnit.ConvPixlesToWpfUnit(RectArea.width / scale, model.Save_param.resolution);
