@@ -1542,7 +1542,7 @@ namespace TwDsUi.ViewModels
         /// </summary>
         public void InitPaperType()
         {
-            // 3.2.9.6 自動回転で以前のプリスキャン画像が残ってしまう問題の対策
+            // 自動回転で以前のプリスキャン画像が残ってしまう問題の対策
             PreViewImage = null;
 
             if (model.param.scanAreaInfo.papertype == TwUiIfDefines.TWDSUI_PAPERTYPE.CUSTOMSIZE)
