@@ -27,7 +27,7 @@ namespace TwDsUi.ViewModels.AdvControlsVM
                 return Visibility.Visible; 
             } }
 
-        public UInt32 mauaLevelMax { get { return MainWindow.s_DlgParam.deviceCap.monoThreshold.manualLevelMax; } }
-        public UInt32 mauaLevelMin { get { return MainWindow.s_DlgParam.deviceCap.monoThreshold.manualLevelMin; } }
+        public UInt32 manualLevelMax { get { return MainWindow.s_DlgParam.deviceCap.monoThreshold.manualLevelMax; } }
+        public UInt32 manualLevelMin { get { return MainWindow.s_DlgParam.deviceCap.monoThreshold.manualLevelMin; } }
     }
 }
