@@ -103,10 +103,10 @@ namespace TwDsUi.Views
             return arearect;
         }
 
-        private int GetRegDataDWORD(string parh, string regname)
+        private int GetRegDataDWORD(string keyPath, string regname)
         {
             int getparam = 0;
-            RegistryKey currentkey = Registry.CurrentUser.OpenSubKey(parh, false);
+            RegistryKey currentkey = Registry.CurrentUser.OpenSubKey(keyPath, false);
 
             if (currentkey == null)
             {
