@@ -64,7 +64,7 @@ namespace TwDsUiSample
         public const int MESSAGEBOXPARAM_ERR_CDS_WAIT_2 = 30;
         public const int MESSAGEBOXPARAM_ERR_CDS_WAIT_3 = 31;
         public const int MESSAGEBOXPARAM_ERR_CDS_WAIT_4 = 32;
-        public const int MESSAGEBOXPARAM_NECK = 33;
+        public const int MESSAGEBOXPARAM_CONTINUOUSSCAN = 33;
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -161,7 +161,7 @@ namespace TwDsUi.Views
                     return ResourceLoader.Load("IDP_MB_CVROPEN");
                 case TwDsUiPipeCommandDef.MESSAGEBOXPARAM_ERR_CDS_WAIT_4:
                     return ResourceLoader.Load("IDP_MB_ADFCOVER");
-                case TwDsUiPipeCommandDef.MESSAGEBOXPARAM_NECK:
+                case TwDsUiPipeCommandDef.MESSAGEBOXPARAM_CONTINUOUSSCAN:
                     return ResourceLoader.Load("IDP_MB_CONTINUOUSSCAN");
                 default :
                     return ResourceLoader.Load("MAC_ERR_OTHER");
@@ -209,7 +209,7 @@ namespace TwDsUi.Views
                         this.btnNO.Visibility = Visibility.Visible;
                     }
                     break;
-                case TwDsUiPipeCommandDef.MESSAGEBOXPARAM_NECK:
+                case TwDsUiPipeCommandDef.MESSAGEBOXPARAM_CONTINUOUSSCAN:
                     this.btnContinue.Visibility = Visibility.Visible;
                     this.btnFin.Visibility = Visibility.Visible;
                     break;
