@@ -24,7 +24,7 @@ namespace ScanSizeCalc
             TWDSUI_AXIS deviceMax = GetValidSize( deviceMaxSize );
 
             //  余白サイズを考慮した、用紙のサイズ
-            workLimit = SubtractMarginSize( paperSize, marginSize );
+            workLimit = SubtractMarginSize( paperSize, marginSize, resolution );
 
             outScanArea.unit = outUnit ;
 
@@ -169,12 +169,24 @@ namespace ScanSizeCalc
         //--------------------------------------------------------------------
         private static TWDSUI_PAPERSIZE SubtractMarginSize( 
                 TWDSUI_PAPERSIZE paperSizeSrc, 
-                TWDSUI_MARGINSIZE marginSize )
+                TWDSUI_MARGINSIZE marginSize,
+                int resolution )
         {
 		    TWDSUI_PAPERSIZE	paperSizeDst = new TWDSUI_PAPERSIZE();
 		    TWDSUI_RECT rtTemp ;
 
-		    CConvertUnit.ConvertUnit( marginSize.rect, marginSize.unit, out rtTemp, paperSizeSrc.unit );
+		    if( paperSizeSrc.unit == TWDSUI_UNITTYPE.PIXEL )
+		    {
+		        CConvertUnit.ConvertToPixles( ( uint )resolution, marginSize.rect, marginSize.unit, out rtTemp );
+		    }
+		    else if( marginSize.unit == TWDSUI_UNITTYPE.PIXEL )
+		    {
+		        CConvertUnit.ConvertPixlesTo( ( uint )resolution, marginSize.rect, out rtTemp, paperSizeSrc.unit );
+		    }
+		    else
+		    {
+		        CConvertUnit.ConvertUnit( marginSize.rect, marginSize.unit, out rtTemp, paperSizeSrc.unit );
+		    }
 
 		    paperSizeDst.size.x = paperSizeSrc.size.x - ( uint )rtTemp.left - ( uint )rtTemp.right ;
 		    paperSizeDst.size.y = paperSizeSrc.size.y - ( uint )rtTemp.top  - ( uint )rtTemp.bottom ;

@@ -40,6 +40,14 @@ namespace TwDsUi.Tests
             select.offsetX = 2355;
             selected = CScanSize.CalcSelectedScanArea(A4, select, Margin, DeviceMax, TWDSUI_UNITTYPE.PIXEL, 300);
             Assert.Equal((2355u, 7u), (selected.offsetX, selected.width));
+
+            // a margin in pixels, or a paper in pixels, is converted at the resolution before it is subtracted
+            var pxMargin = new TWDSUI_MARGINSIZE { unit = TWDSUI_UNITTYPE.PIXEL, rect = new TWDSUI_RECT { left = 12, right = 12, top = 24, bottom = 24 } };
+            px = CScanSize.CalcScanArea(A4, pxMargin, A4, TWDSUI_UNITTYPE.PIXEL, 300);
+            Assert.Equal((12u, 2456u), (px.offsetX, px.width));
+            var pxPaper = new TWDSUI_PAPERSIZE { unit = TWDSUI_UNITTYPE.PIXEL, size = new TWDSUI_AXIS { x = 2480, y = 3508 } };
+            px = CScanSize.CalcScanArea(pxPaper, Margin, A4, TWDSUI_UNITTYPE.PIXEL, 300);
+            Assert.Equal((12u, 2456u), (px.offsetX, px.width));
         }
 
         [Fact]
