@@ -328,7 +328,7 @@ namespace TwDsUi.ViewModels {
 				{
 					if (model.param.scanAreaInfo.papertype == TWDSUI_PAPERTYPE.AUTOSIZE)
 					{
-						model.param.scanAreaInfo.papertype = TWDSUI_PAPERTYPE.AUTOSIZE;
+						model.param.scanAreaInfo.papertype = App.IsMetric ? TWDSUI_PAPERTYPE.A4 : TWDSUI_PAPERTYPE.LETTER;
 					}
 					else
 					{
